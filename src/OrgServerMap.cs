@@ -1,0 +1,155 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using RenneDor.Ezsocio.Core.DataEntity;
+
+namespace RenneDor.Ezsocio.DataEntities
+{
+    [Table(Name = "dbo.OrgServerMap")]
+    public class OrgServerMap : Entity
+    {
+
+        #region 成员变量
+        /// <summary>
+        /// Maps the link between an Org and a Server, with copies of both names.
+        /// </summary>
+        private int _Id;
+
+        private int _orgId;
+
+        private string _orgName;
+
+        private int _serverId;
+
+        private string _serverName;
+        #endregion
+
+        #region 外键关联属性
+        private EntityRef<Org> _org;
+        [Association(Name = "Org_OrgServerMap", Storage = "_org", ThisKey = "OrgId", OtherKey = "ID", IsForeignKey = true)]
+        public Org Org
+        {
+            get { return this._org.Entity; }
+            set
+            {
+                // Unlike the other maps, this setter keeps the old OrgId when set to null and
+                // raises only the Changing notice, after the value has already changed.
+                Org previousValue = this._org.Entity;
+                if (((previousValue != value)
+                            || (this._org.HasLoadedOrAssignedValue == false)))
+                {
+                    if ((previousValue != null))
+                    {
+                        this._org.Entity = null;
+                        previousValue.OrgServerMap.Remove(this);
+                    }
+                    this._org.Entity = value;
+                    if ((value != null))
+                    {
+                        value.OrgServerMap.Add(this);
+                        // OrgId here has no guard against a loaded Org, so the key and the Org
+                        // reference can be set to different values.
+                        this._orgId = value.ID;
+                    }
+                    this.SendPropertyChanging("Org");
+                }
+            }
+        }
+
+        private EntityRef<Server> _server;
+        [Association(Name = "Server_OrgServerMap", Storage = "_server", ThisKey = "ServerId", OtherKey = "ID", IsForeignKey = true)]
+        public Server Server
+        {
+            get { return this._server.Entity; }
+            set
+            {
+                Server previousValue = this._server.Entity;
+                if (((previousValue != value)
+                            || (this._server.HasLoadedOrAssignedValue == false)))
+                {
+                    if ((previousValue != null))
+                    {
+                        this._server.Entity = null;
+                        previousValue.OrgServerMap.Remove(this);
+                    }
+                    this._server.Entity = value;
+                    if ((value != null))
+                    {
+                        value.OrgServerMap.Add(this);
+                        // ServerId is copied from the Server's ID at assignment; a Server not yet
+                        // submitted gives 0.
+                        this._serverId = value.ID;
+                    }
+                    this.SendPropertyChanging("Server");
+                }
+            }
+        }
+        #endregion
+        public OrgServerMap()
+        {
+            _org = default(EntityRef<Org>);
+            _server = default(EntityRef<Server>);
+        }
+
+
+        #region 属性
+        [Column(Name = "ID", Storage = "_Id", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int ID
+        {
+            get
+            {
+                return this._Id;
+            }
+            set { if ((this._Id != value)) { this.SendPropertyChanging("ID"); this._Id = value; this.SendPropertyChanged("ID", value); } }
+        }
+
+        [Column(Name = "OrgId", Storage = "_orgId", DbType = "Int NOT NULL")]
+        public int OrgId
+        {
+            get { return this._orgId; }
+            set
+            {
+                if ((this._orgId != value))
+                {
+                    this.SendPropertyChanging("OrgId");
+                    this._orgId = value;
+                    this.SendPropertyChanged("OrgId", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// OrgName and ServerName are plain copies and are not refreshed when the Org or Server is
+        /// renamed.
+        /// </summary>
+        [Column(Name = "OrgName", Storage = "_orgName", DbType = "VarChar(64)")]
+        public string OrgName
+        {
+            get { return this._orgName; }
+            set { if ((this._orgName != value)) { this.SendPropertyChanging("OrgName"); this._orgName = value; this.SendPropertyChanged("OrgName", value); } }
+        }
+
+        [Column(Name = "ServerName", Storage = "_serverName", DbType = "VarChar(64)")]
+        public string ServerName
+        {
+            get { return this._serverName; }
+            set { if ((this._serverName != value)) { this.SendPropertyChanging("ServerName"); this._serverName = value; this.SendPropertyChanged("ServerName", value); } }
+        }
+
+        [Column(Name = "ServerId", Storage = "_serverId", DbType = "Int NOT NULL")]
+        public int ServerId
+        {
+            get { return this._serverId; }
+            set
+            {
+                if ((this._serverId != value))
+                {
+                    this.SendPropertyChanging("ServerId");
+                    this._serverId = value;
+                    this.SendPropertyChanged("ServerId", value);
+                }
+            }
+        }
+        #endregion
+
+    }
+}
