@@ -1,5 +1,6 @@
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
+using RenneDor.Ezsocio.Core.DataEntity;
 
 namespace RenneDor.Ezsocio.DataEntities
 {

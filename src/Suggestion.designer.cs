@@ -5,6 +5,7 @@ namespace RenneDor.Ezsocio.DataEntities
 	using System.Data;
 	using System.Linq.Expressions;
 	using System;
+	using RenneDor.Ezsocio.Core.DataEntity;
 
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Suggestion")]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
+using RenneDor.Ezsocio.Core.DataEntity;
 
 namespace RenneDor.Ezsocio.DataEntities
 {

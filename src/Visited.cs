@@ -1,9 +1,7 @@
 using System;
 using RenneDor.Ezsocio.Core.DataEntity;
 using System.Data.Linq.Mapping;
-using RenneDor.Ezsocio.Core.Const;
 using System.Data.Linq;
-using RenneDor.Ezsocio.Core.Attributes;
 
 namespace RenneDor.Ezsocio.DataEntities
 {
