@@ -196,6 +196,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // assigned and clears the key.
                 if ((entity != value) || (this._user.HasLoadedOrAssignedValue == false))
                 {
+                    this.SendPropertyChanging("User");
                     if (entity != null)
                     {
                         // The reference is cleared before the user leaves its old VerifyCodes
@@ -600,6 +601,7 @@ namespace RenneDor.Ezsocio.DataEntities
         /// </summary>
         private void AttachHistories(History entity)
         {
+            this.SendPropertyChanging("Histories");
             entity.Org = this;
         }
 
@@ -613,6 +615,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private void AttachUserOrgMaps(UserOrgMap entity)
         {
+            this.SendPropertyChanging("UserOrgMaps");
             entity.Org = this;
         }
 
@@ -623,6 +626,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private void AttachOrgGameMaps(OrgGameMap entity)
         {
+            this.SendPropertyChanging("OrgGameMaps");
             entity.Org = this;
         }
 
@@ -633,6 +637,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private void AttachSysOrg(SysOrg entity)
         {
+            this.SendPropertyChanging("SysOrg");
             entity.Org = this;
         }
 
@@ -643,6 +648,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private void AttachOrgServerMap(OrgServerMap entity)
         {
+            this.SendPropertyChanging("OrgServerMap");
             entity.Org = this;
         }
 
@@ -843,6 +849,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // Histories, set the new one before joining, and write the key field directly.
                 if (((entity != value) || (this._module.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Module");
                     if ((entity != null))
                     {
                         this._module.Entity = null;
@@ -898,6 +905,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 Game entity = this._game.Entity;
                 if (((entity != value) || (this._game.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Game");
                     if ((entity != null))
                     {
                         this._game.Entity = null;
@@ -954,6 +962,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // check.
                 if (((entity != value) || (this._org.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Org");
                     if ((entity != null))
                     {
                         this._org.Entity = null;
@@ -987,6 +996,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 User entity = this._user.Entity;
                 if (((entity != value) || (this._user.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("User");
                     if ((entity != null))
                     {
                         this._user.Entity = null;
@@ -1078,6 +1088,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // SysUsers, and the new one is set before joining.
                 if (entity != value || !this._user.HasLoadedOrAssignedValue)
                 {
+                    this.SendPropertyChanging("User");
                     if (entity != null)
                     {
                         this._user.Entity = null;

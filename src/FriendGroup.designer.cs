@@ -118,6 +118,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value) 
 							|| (this._user.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._user.Entity = null;
@@ -139,6 +140,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachFriendships(Friendship entity)
 		{
+			this.SendPropertyChanging("Friendships");
 			entity.FriendGroup = this;
 		}
 		

@@ -221,6 +221,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._friendGroup.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("FriendGroup");
 					if ((previousValue != null))
 					{
 						// Reference cleared before the old group's Friendships.Remove so any
@@ -259,6 +260,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._user.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._user.Entity = null;
@@ -293,6 +295,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._friendUser.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("FriendUser");
 					if ((previousValue != null))
 					{
 						this._friendUser.Entity = null;

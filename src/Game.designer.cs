@@ -260,6 +260,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachHistories(History entity)
 		{
+			this.SendPropertyChanging("Histories");
 			entity.Game = this;
 		}
 		
@@ -270,6 +271,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserGameMaps(UserGameMap entity)
 		{
+			this.SendPropertyChanging("UserGameMaps");
 			entity.Game = this;
 		}
 		
@@ -280,6 +282,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachOrgGameMaps(OrgGameMap entity)
 		{
+			this.SendPropertyChanging("OrgGameMaps");
 			entity.Game = this;
 		}
 		
@@ -290,6 +293,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void attach_Server(Server entity)
 		{
+			this.SendPropertyChanging("Server");
 			entity.Game = this;
 		}
 		
@@ -300,6 +304,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachGameRole(GameRole entity)
 		{
+			this.SendPropertyChanging("GameRole");
 			entity.Game = this;
 		}
 		

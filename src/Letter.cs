@@ -52,8 +52,8 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._sender.HasLoadedOrAssignedValue == false)))
 				{
-					// Unlike UserCustomTag, a Changing notification is sent before the reference
-					// changes, so the old state is captured.
+					// A Changing notification is sent before the reference changes, so the old
+					// state is captured.
 					this.SendPropertyChanging("Sender");
 					if ((previousValue != null))
 					{

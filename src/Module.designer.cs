@@ -200,6 +200,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachHistories(History entity)
 		{
+			this.SendPropertyChanging("Histories");
 			entity.Module = this;
 		}
 		
@@ -210,6 +211,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserModuleMaps(UserModuleMap entity)
 		{
+			this.SendPropertyChanging("UserModuleMaps");
 			entity.Module = this;
 		}
 		

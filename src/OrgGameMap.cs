@@ -115,6 +115,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._game.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Game");
                     if ((previousValue != null))
                     {
                         // Clearing the reference first stops the Remove on the old Game from
@@ -147,6 +148,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._org.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Org");
                     if ((previousValue != null))
                     {
                         this._org.Entity = null;

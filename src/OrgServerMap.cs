@@ -32,11 +32,12 @@ namespace RenneDor.Ezsocio.DataEntities
             set
             {
                 // Unlike the other maps, this setter keeps the old OrgId when set to null and
-                // raises only the Changing notice, after the value has already changed.
+                // raises only the Changing notice.
                 Org previousValue = this._org.Entity;
                 if (((previousValue != value)
                             || (this._org.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Org");
                     if ((previousValue != null))
                     {
                         this._org.Entity = null;
@@ -50,7 +51,6 @@ namespace RenneDor.Ezsocio.DataEntities
                         // reference can be set to different values.
                         this._orgId = value.ID;
                     }
-                    this.SendPropertyChanging("Org");
                 }
             }
         }
@@ -66,6 +66,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._server.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Server");
                     if ((previousValue != null))
                     {
                         this._server.Entity = null;
@@ -79,7 +80,6 @@ namespace RenneDor.Ezsocio.DataEntities
                         // submitted gives 0.
                         this._serverId = value.ID;
                     }
-                    this.SendPropertyChanging("Server");
                 }
             }
         }

@@ -1223,6 +1223,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if ((((object)previousValue != (object)value)
                             || (this._user.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("User");
                     if ((previousValue != null))
                     {
                         // The link on this side is cleared before the old user is told to drop its

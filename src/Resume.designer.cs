@@ -198,6 +198,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._user.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._user.Entity = null;

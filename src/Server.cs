@@ -100,6 +100,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._Game.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Game");
                     if ((previousValue != null))
                     {
                         // The reference is cleared before the old Game's collection is updated;
@@ -138,6 +139,7 @@ namespace RenneDor.Ezsocio.DataEntities
         /// </summary>
         private void AttachOrgServerMap(OrgServerMap entity)
         {
+            this.SendPropertyChanging("OrgServerMap");
             entity.Server = this;
         }
         private void DetachOrgServerMap(OrgServerMap entity)
@@ -147,6 +149,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private void AttachGameRole(GameRole entity)
         {
+            this.SendPropertyChanging("GameRole");
             entity.Server = this;
         }
         private void DetachGameRole(GameRole entity)

@@ -77,6 +77,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (_Org.HasLoadedOrAssignedValue == false)))
                 {
+                    SendPropertyChanging("Org");
                     if ((previousValue != null))
                     {
                         _Org.Entity = null;

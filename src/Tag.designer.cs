@@ -149,6 +149,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
 		private void attach_TagRelation(TagRelation entity)
 		{
+			this.SendPropertyChanging("TagRelation");
 			entity.Tag = this;
 		}
 
@@ -159,6 +160,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
 		private void attach_UserTagShip(UserCustomTag entity)
 		{
+			this.SendPropertyChanging("UserTagShip");
 			entity.Tag = this;
 		}
 

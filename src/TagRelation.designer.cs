@@ -163,6 +163,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._Tag.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Tag");
 					this.OnTagChanging(value);
 					if ((previousValue != null))
 					{

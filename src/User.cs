@@ -605,6 +605,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._profile.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Profile");
 					if ((previousValue != null))
 					{
 						this._profile.Entity = null;
@@ -632,6 +633,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._profile.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Contact");
 					if ((previousValue != null))
 					{
 						this._contact.Entity = null;
@@ -713,6 +715,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachVerifyCodes(VerifyCode entity)
 		{
+			this.SendPropertyChanging("VerifyCodes");
 			entity.User = this;
 		}
 		
@@ -723,6 +726,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachFriendGroups(FriendGroup entity)
 		{
+			this.SendPropertyChanging("FriendGroups");
 			entity.User = this;
 		}
 		
@@ -733,6 +737,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachFriendships1(Friendship entity)
 		{
+			this.SendPropertyChanging("Friendships");
 			entity.User = this;
 		}
 		
@@ -743,6 +748,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachHistories(History entity)
 		{
+			this.SendPropertyChanging("Histories");
 			entity.User = this;
 		}
 		
@@ -753,6 +759,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachResumes(Resume entity)
 		{
+			this.SendPropertyChanging("Resumes");
 			entity.User = this;
 		}
 		
@@ -763,6 +770,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserModuleMaps(UserModuleMap entity)
 		{
+			this.SendPropertyChanging("UserModuleMaps");
 			entity.User = this;
 		}
 		
@@ -773,6 +781,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserGameMaps(UserGameMap entity)
 		{
+			this.SendPropertyChanging("UserGameMaps");
 			entity.User = this;
 		}
 		
@@ -783,6 +792,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserOrgMaps(UserOrgMap entity)
 		{
+			this.SendPropertyChanging("UserOrgMaps");
 			entity.User = this;
 		}
 		
@@ -793,6 +803,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachGameRole(GameRole entity)
 		{
+			this.SendPropertyChanging("GameRole");
 			entity.User = this;
 		}
 		
@@ -803,6 +814,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
 		private void attach_MessageBoard(MessageBoard entity)
 		{
+			this.SendPropertyChanging("MessageBoard");
 			entity.FromUser = this;
 		}
 		
@@ -814,6 +826,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachSender(Letter entity)
 		{
+			this.SendPropertyChanging("Sender");
 			entity.Sender = this;
 		}
 		
@@ -824,6 +837,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachAccepter(Letter entity)
 		{
+			this.SendPropertyChanging("Accepter");
 			entity.Accepter = this;
 		}
 		
@@ -834,6 +848,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachUserCustomTag(UserCustomTag entity)
 		{
+			this.SendPropertyChanging("UserCustomTag");
 			entity.User = this;
 		}
 		
@@ -844,6 +859,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private void AttachSysUsers(SysUsers entity)
 		{
+			this.SendPropertyChanging("SysUsers");
 			entity.User = this;
 		}
 		

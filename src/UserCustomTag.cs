@@ -111,6 +111,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._Tag.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Tag");
 					// The old tag's collection is detached before the new one is attached, so the
 					// row never sits in two tags' UserTagShip lists.
 					if ((previousValue != null))
@@ -132,8 +133,6 @@ namespace RenneDor.Ezsocio.DataEntities
 					{
 						this._TagID = default(int);
 					}
-					// No SendPropertyChanging is sent before this change, so the base record is
-					// not told before the reference moves.
 					this.SendPropertyChanged("Tag", value);
 				}
 			}
@@ -152,6 +151,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._User.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._User.Entity = null;

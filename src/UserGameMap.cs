@@ -191,6 +191,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._game.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Game");
 					if ((previousValue != null))
 					{
 						// Cleared before removal so a callback from the old game's collection sees
@@ -227,6 +228,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._user.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._user.Entity = null;

@@ -114,6 +114,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._module.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("Module");
                     if ((previousValue != null))
                     {
                         // The reference is cleared before the old Module's collection is updated,
@@ -145,6 +146,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 if (((previousValue != value)
                             || (this._user.HasLoadedOrAssignedValue == false)))
                 {
+                    this.SendPropertyChanging("User");
                     if ((previousValue != null))
                     {
                         this._user.Entity = null;

@@ -200,6 +200,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._org.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("Org");
 					if ((previousValue != null))
 					{
 						// The reference is cleared before Remove so that any handler the
@@ -237,6 +238,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._user.HasLoadedOrAssignedValue == false)))
 				{
+					this.SendPropertyChanging("User");
 					if ((previousValue != null))
 					{
 						this._user.Entity = null;
