@@ -281,7 +281,7 @@ namespace RenneDor.Ezsocio.DataEntities
                     if ((previousValue != null))
                     {
 						this._user.Entity = null;
-						previousValue.Profile = null;
+						previousValue.Contact = null;
                     }
                     this._user.Entity = value;
                     if ((value != null))

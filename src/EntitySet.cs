@@ -1074,10 +1074,10 @@ namespace RenneDor.Ezsocio.DataEntities
         }
 
         /// <summary>
-        /// The association name is User_SYsUsers, and LINQ to SQL pairs it with the User side only
-        /// under that exact name.
+        /// The association name is User_SysUsers, as on the User side: LINQ to SQL pairs the two
+        /// ends only under the same name.
         /// </summary>
-        [Association(Name = "User_SYsUsers", IsForeignKey = true, ThisKey = "UserID", Storage = "_user")]
+        [Association(Name = "User_SysUsers", IsForeignKey = true, ThisKey = "UserID", Storage = "_user")]
         public User User
         {
             get { return this._user.Entity; }

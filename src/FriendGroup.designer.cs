@@ -32,6 +32,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
 		public FriendGroup(int id) : this()
 		{
+			this._Id = id;
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]

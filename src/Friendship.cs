@@ -244,8 +244,9 @@ namespace RenneDor.Ezsocio.DataEntities
 		}
 		
 		/// <summary>
-		/// User and FriendUser both use the association name User_Friendship and both add this row
-		/// to the target user's Friendships collection.
+		/// User and FriendUser both use the association name User_Friendship. Only User adds this
+		/// row to its user's Friendships collection: User has no collection for the friendships in
+		/// which it is the friend.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="User_Friendship", Storage="_user", ThisKey="UserId", IsForeignKey=true)]
 		public User User
@@ -299,14 +300,10 @@ namespace RenneDor.Ezsocio.DataEntities
 					if ((previousValue != null))
 					{
 						this._friendUser.Entity = null;
-						// Removes this row from the former friend's Friendships, the same
-						// collection the User property fills.
-						previousValue.Friendships.Remove(this);
 					}
 					this._friendUser.Entity = value;
 					if ((value != null))
 					{
-						value.Friendships.Add(this);
 						// Keeps FriendId equal to the friend user's ID; a null friend resets it to
 						// 0.
 						this._friendId = value.ID;

@@ -245,7 +245,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Game_GameRole", Storage="_gamerole", ThisKey="ID", OtherKey="GameId", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Game_GameRole", Storage="_gamerole", ThisKey="ID", OtherKey="GameId")]
 		public EntitySet<GameRole> GameRole
 		{
 			get
@@ -254,7 +254,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 			set
 			{
-				this._gamerole = value;
+				this._gamerole.Assign(value);
 			}
 		}
 		

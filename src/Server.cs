@@ -42,11 +42,11 @@ namespace RenneDor.Ezsocio.DataEntities
         /// <summary>
         /// 服务器绑定的机构（用于第三方关系系统服务器与机构的关系）
         /// </summary>
-        [Association(Name = "Org_OrgServerMap", Storage = "_OrgServerMap", OtherKey = "ServerId")]
+        [Association(Name = "Server_OrgServerMap", Storage = "_OrgServerMap", OtherKey = "ServerId")]
         public EntitySet<OrgServerMap> OrgServerMap
         {
             get { return _OrgServerMap; }
-            set { _OrgServerMap = value; }
+            set { _OrgServerMap.Assign(value); }
         }
 
 
@@ -127,11 +127,11 @@ namespace RenneDor.Ezsocio.DataEntities
             }
         }
 
-        [Association(Name = "Server_GameRole", Storage = "_gameRole", ThisKey = "ID", OtherKey = "ServerId", IsForeignKey = true)]
+        [Association(Name = "Server_GameRole", Storage = "_gameRole", ThisKey = "ID", OtherKey = "ServerId")]
         public EntitySet<GameRole> GameRole
         {
             get { return this._gameRole; }
-            set { this._gameRole = value; }
+            set { this._gameRole.Assign(value); }
         }
 
         /// <summary>

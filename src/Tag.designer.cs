@@ -121,7 +121,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TagTagRelation", Storage="_TagRelation", ThisKey="ID", OtherKey="TagID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Tag_TagRelation", Storage="_TagRelation", ThisKey="ID", OtherKey="TagID")]
 		public EntitySet<TagRelation> TagRelation
 		{
 			get
@@ -134,7 +134,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TagUserTagShip", Storage="_UserTagShip", ThisKey="ID", OtherKey="TagID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Tag_UserCustomTag", Storage="_UserTagShip", ThisKey="ID", OtherKey="TagID")]
 		public EntitySet<UserCustomTag> UserTagShip
 		{
 			get

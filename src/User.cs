@@ -305,9 +305,9 @@ namespace RenneDor.Ezsocio.DataEntities
 			{
 				if ((this._email != value))
 				{
-					this.SendPropertyChanging("Name");
+					this.SendPropertyChanging("Email");
 					this._email = value;
-					this.SendPropertyChanged("Name", value);
+					this.SendPropertyChanged("Email", value);
 				}
 			}
 		}
@@ -631,7 +631,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			{
 				Contact previousValue = this._contact.Entity;
 				if (((previousValue != value) 
-							|| (this._profile.HasLoadedOrAssignedValue == false)))
+							|| (this._contact.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging("Contact");
 					if ((previousValue != null))
