@@ -4,6 +4,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 	using System.Data.Linq;
 	using System.Linq;
 	using Xunit;
+	using static TestDatabase;
 
 	/// <summary>
 	/// The two ends of each association pair and stay in step.
@@ -49,17 +50,15 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 		{
 			using (var database = new TestDatabase())
 			{
-				using (var db = database.Open())
+				database.Save(db =>
 				{
-					var ann = new User { TrueName = "ann", Email = "ann@example.org", Password = "p", CreateDate = DateTime.Now };
-					var role = new GameRole { RoleName = "knight", User = ann };
+					var role = new GameRole { RoleName = "knight", User = NewUser("ann") };
 					var game = new Game { Name = "go", UpdateDate = DateTime.Now, GameRole = new EntitySet<GameRole> { role } };
 					var server = new Server { Name = "east", Game = game };
 					server.GameRole.Add(role);
 					db.GetTable<Game>().InsertOnSubmit(game);
-					db.SubmitChanges();
-				}
-				using (var db = database.Open())
+				});
+				database.Save(db =>
 				{
 					var game = db.GetTable<Game>().Single();
 					var role = game.GameRole.Single();
@@ -67,8 +66,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal("ann", role.User.TrueName);
 					game.Rank = 2;
 					role.Server.Name = "west";
-					db.SubmitChanges();
-				}
+				});
 				using (var db = database.Open())
 				{
 					Assert.Equal(2, db.GetTable<Game>().Single().Rank);

@@ -3,6 +3,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 	using System;
 	using System.Linq;
 	using Xunit;
+	using static TestDatabase;
 
 	/// <summary>
 	/// LINQ to SQL snapshots an entity on its first PropertyChanging, so association setters and
@@ -11,36 +12,27 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 	/// </summary>
 	public class ChangeTrackingTests
 	{
-		private static User NewUser(string name)
-		{
-			return new User { TrueName = name, Email = name + "@example.org", Password = "p", CreateDate = DateTime.Now };
-		}
-
 		[Fact]
 		public void MovingALoadedChildToAnotherParentIsSaved()
 		{
 			using (var database = new TestDatabase())
 			{
-				using (var db = database.Open())
+				database.Save(db =>
 				{
 					var ann = NewUser("ann");
-					var bob = NewUser("bob");
-					new FriendGroup { GroupName = "work", User = ann };
+					var work = new FriendGroup { GroupName = "work", User = ann };
 					new FriendGroup { GroupName = "home", User = ann };
 					db.GetTable<Friendship>().InsertOnSubmit(new Friendship
 					{
-						User = ann, FriendUser = bob, FriendGroup = ann.FriendGroups.First(),
-						CreateDate = DateTime.Now, ConfirmDate = DateTime.Now,
+						User = ann, FriendUser = NewUser("bob"), FriendGroup = work, CreateDate = DateTime.Now, ConfirmDate = DateTime.Now,
 					});
-					db.SubmitChanges();
-				}
-				using (var db = database.Open())
+				});
+				database.Save(db =>
 				{
 					var friendship = db.GetTable<Friendship>().Single();
 					friendship.FriendGroup = db.GetTable<FriendGroup>().Single(g => g.GroupName == "home");
 					friendship.Note = "moved";
-					db.SubmitChanges();
-				}
+				});
 				using (var db = database.Open())
 				{
 					var friendship = db.GetTable<Friendship>().Single();
@@ -55,16 +47,8 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 		{
 			using (var database = new TestDatabase())
 			{
-				using (var db = database.Open())
-				{
-					db.GetTable<User>().InsertOnSubmit(NewUser("ann"));
-					db.SubmitChanges();
-				}
-				using (var db = database.Open())
-				{
-					db.GetTable<User>().Single().FriendGroups.Add(new FriendGroup { GroupName = "work" });
-					db.SubmitChanges();
-				}
+				database.Save(db => db.GetTable<User>().InsertOnSubmit(NewUser("ann")));
+				database.Save(db => db.GetTable<User>().Single().FriendGroups.Add(new FriendGroup { GroupName = "work" }));
 				using (var db = database.Open())
 				{
 					Assert.Equal("work", db.GetTable<User>().Single().FriendGroups.Single().GroupName);
@@ -77,16 +61,8 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 		{
 			using (var database = new TestDatabase())
 			{
-				using (var db = database.Open())
-				{
-					db.GetTable<SysOrg>().InsertOnSubmit(new SysOrg { Org = new Org { Name = "guild", CreateDate = DateTime.Now } });
-					db.SubmitChanges();
-				}
-				using (var db = database.Open())
-				{
-					db.GetTable<SysOrg>().Single().Org = null;
-					db.SubmitChanges();
-				}
+				database.Save(db => db.GetTable<SysOrg>().InsertOnSubmit(new SysOrg { Org = new Org { Name = "guild", CreateDate = DateTime.Now } }));
+				database.Save(db => db.GetTable<SysOrg>().Single().Org = null);
 				using (var db = database.Open())
 				{
 					Assert.Empty(db.GetTable<SysOrg>());

@@ -29,6 +29,23 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 			return new DataContext(new StandInConnection(this.path));
 		}
 
+		/// <summary>
+		/// Runs the change on a fresh DataContext and submits it.
+		/// </summary>
+		public void Save(Action<DataContext> change)
+		{
+			using (var db = this.Open())
+			{
+				change(db);
+				db.SubmitChanges();
+			}
+		}
+
+		public static User NewUser(string name)
+		{
+			return new User { TrueName = name, Email = name + "@example.org", Password = "secret", CreateDate = DateTime.Now };
+		}
+
 		public void Dispose()
 		{
 			File.Delete(this.path);
