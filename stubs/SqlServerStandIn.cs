@@ -181,7 +181,7 @@ namespace SqlServerStandIn
 		/// Rewrites the T-SQL that SQLite lacks: the dbo schema, SCOPE_IDENTITY(), IDENTITY keys,
 		/// (MAX) lengths and TOP, which SQLite writes as LIMIT at the end of the same SELECT.
 		/// </summary>
-		public static string ToSqlite(string sql)
+		private static string ToSqlite(string sql)
 		{
 			sql = Dbo.Replace(sql, string.Empty);
 			sql = ScopeIdentity.Replace(sql, ";\nSELECT last_insert_rowid()");
