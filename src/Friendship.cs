@@ -72,10 +72,14 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 			set
 			{
-				// Unlike FriendId and GroupId, this setter does not check whether the User
-				// reference is already set, so the id and the User reference can come apart.
 				if ((this._userId != value))
 				{
+					// As with FriendId and GroupId, the key changes only through User once User is
+					// loaded or assigned.
+					if (this._user.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging("UserId");
 					this._userId = value;
 					this.SendPropertyChanged("UserId", value);

@@ -188,10 +188,13 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 			set
 			{
-				// Setting FromID directly does not check a loaded Sender, so the key and the
-				// reference can disagree afterward.
 				if ((this.fromID != value))
 				{
+					// Once Sender is loaded or assigned, the key changes only through Sender.
+					if (this._sender.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					// The name sent is the field spelling "fromID", not the property name or the
 					// column name "FromId".
 					this.SendPropertyChanging("fromID");
@@ -212,6 +215,10 @@ namespace RenneDor.Ezsocio.DataEntities
 			{
 				if ((this.toID != value))
 				{
+					if (this._accepter.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging("toID");
 					this.toID = value;
 					this.SendPropertyChanged("toID", value);

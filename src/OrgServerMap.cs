@@ -47,8 +47,6 @@ namespace RenneDor.Ezsocio.DataEntities
                     if ((value != null))
                     {
                         value.OrgServerMap.Add(this);
-                        // OrgId here has no guard against a loaded Org, so the key and the Org
-                        // reference can be set to different values.
                         this._orgId = value.ID;
                     }
                 }
@@ -110,6 +108,11 @@ namespace RenneDor.Ezsocio.DataEntities
             {
                 if ((this._orgId != value))
                 {
+                    // Once Org is loaded or assigned, the key changes only through Org.
+                    if (this._org.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
                     this.SendPropertyChanging("OrgId");
                     this._orgId = value;
                     this.SendPropertyChanged("OrgId", value);
@@ -143,6 +146,10 @@ namespace RenneDor.Ezsocio.DataEntities
             {
                 if ((this._serverId != value))
                 {
+                    if (this._server.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
                     this.SendPropertyChanging("ServerId");
                     this._serverId = value;
                     this.SendPropertyChanged("ServerId", value);

@@ -85,10 +85,13 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 			set
 			{
-				// Unlike TagID, this setter does not check whether User is loaded, so setting
-				// UserID while User is attached leaves the two out of step.
 				if ((this._UserID != value))
 				{
+					// As with TagID, the key changes only through User once User is loaded.
+					if (this._User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging("UserID");
 					this._UserID = value;
 					this.SendPropertyChanged("UserID", value);

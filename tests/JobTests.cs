@@ -88,7 +88,10 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					var approve = db.GetTable<Approve>().Single(a => a.ToUserID == ann.ID);
 					Assert.Equal("dan", approve.FromUser.TrueName);
 					approve.IsNew = false;
-					ann.Friendships.Single(f => f.FriendUser.TrueName == "cy").IsConfirmed = true;
+					var withCy = ann.Friendships.Single(f => f.FriendUser.TrueName == "cy");
+					Assert.Same(ann, withCy.User);
+					Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => withCy.UserId = 2);
+					withCy.IsConfirmed = true;
 					db.SubmitChanges();
 				}
 				using (var db = database.Open())
@@ -133,7 +136,9 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal(new[] { "one", "two" }, bob.Accepter.OrderBy(l => l.sendDate).Select(l => l.subject));
 					Assert.Equal("re", bob.Sender.Single().subject);
 					var inbox = db.GetTable<Letter>().Where(l => l.ToID == bob.ID && l.isNew == true).OrderByDescending(l => l.sendDate);
-					Assert.Equal("ann", inbox.First().Sender.TrueName);
+					var letter = inbox.First();
+					Assert.Equal("ann", letter.Sender.TrueName);
+					Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => letter.FromID = bob.ID);
 					Assert.Equal("ann", db.GetTable<MessageBoard>().Single(m => m.ToId == bob.ID).FromUser.TrueName);
 					Assert.Equal("note", db.GetTable<Message>().Single(m => m.ToId == bob.ID).Content);
 					Assert.Equal("nice", db.GetTable<Comment>().Single(c => c.CIdType == "letter").Content);
@@ -141,7 +146,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal("link", db.GetTable<Shared>().Single(s => s.FromUserId == 1).Title);
 					Assert.Equal("ann", db.GetTable<Visited>().Single(v => v.UserId == bob.ID).VisitedUserName);
 					Assert.Equal("more games", db.GetTable<Suggestion>().Single(s => s.UserId == bob.ID).Contents);
-					inbox.First().isNew = false;
+					letter.isNew = false;
 					db.SubmitChanges();
 				}
 				using (var db = database.Open())
@@ -191,6 +196,8 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal("second", db.GetTable<Blog>().Single(b => b.ID == db.GetTable<SysBlog>().Single().BlogId).Title);
 					var chess = db.GetTable<Tag>().Single(t => t.Name == "chess");
 					var link = chess.UserTagShip.Single();
+					Assert.Same(ann, link.User);
+					Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => link.UserID = 2);
 					db.GetTable<UserCustomTag>().DeleteOnSubmit(link);
 					db.SubmitChanges();
 					Assert.Empty(chess.UserTagShip);
@@ -240,7 +247,10 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal("leader", db.GetTable<OrgRole>().Single().Role);
 					Assert.Equal(3, db.GetTable<OrgPopedom>().Single(p => p.OrgId == guild.ID).Access);
 					var server = db.GetTable<Server>().Single(s => s.Name == "east");
-					db.GetTable<OrgServerMap>().DeleteOnSubmit(server.OrgServerMap.Single());
+					var map = server.OrgServerMap.Single();
+					Assert.Same(server, map.Server);
+					Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => map.ServerId = 2);
+					db.GetTable<OrgServerMap>().DeleteOnSubmit(map);
 					guild.UserOrgMaps.Single(m => m.User.TrueName == "bob").Rank = 0;
 					db.SubmitChanges();
 					Assert.Empty(server.OrgServerMap);
