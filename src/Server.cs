@@ -18,9 +18,9 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private string _name;
 
-        private int _GameId;
+        private int? _GameId;
 
-        private int _GameAreaId;
+        private int? _GameAreaId;
 
         private EntityRef<Game> _Game;
 
@@ -71,18 +71,17 @@ namespace RenneDor.Ezsocio.DataEntities
         }
 
         /// <summary>
-        /// GameId is mapped as nullable but typed int, so a NULL in the database cannot be held
-        /// here and no Game is recorded as 0.
+        /// GameId is nullable: a server with no Game holds NULL.
         /// </summary>
         [Column(Name = "GameId", Storage = "_GameId", DbType = "Int", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
-        public int GameId
+        public int? GameId
         {
             get { return this._GameId; }
             set { if ((this._GameId != value)) { this.SendPropertyChanging("GameId"); this._GameId = value; this.SendPropertyChanged("GameId", value); } }
         }
 
         [Column(Name = "GameAreaId", Storage = "_GameAreaId", DbType = "Int NULL")]
-        public int GameAreaId
+        public int? GameAreaId
         {
             get { return this._GameAreaId; }
             set { if ((this._GameAreaId != value)) { this.SendPropertyChanging("GameAreaId"); this._GameAreaId = value; this.SendPropertyChanged("GameAreaId", value); } }
@@ -119,8 +118,8 @@ namespace RenneDor.Ezsocio.DataEntities
                     }
                     else
                     {
-                        // Clearing the Game leaves GameId at 0, not NULL.
-                        this._GameId = default(int);
+                        // Clearing the Game sets GameId to NULL.
+                        this._GameId = null;
                     }
                     SendPropertyChanged("Game", value);
                 }

@@ -57,7 +57,7 @@ namespace RenneDor.Ezsocio.DataEntities
 		
 		private string _email;
 		
-		private bool _hasAvatar;
+		private System.Nullable<bool> _hasAvatar;
 		
 		private int _Id;
 		
@@ -255,7 +255,7 @@ namespace RenneDor.Ezsocio.DataEntities
         //-----------------------------------------------
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="HasAvatar", Storage="_hasAvatar", DbType="bit", CanBeNull=true)]
-		public bool HasAvatar
+		public System.Nullable<bool> HasAvatar
 		{
 			get
 			{

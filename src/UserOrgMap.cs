@@ -28,7 +28,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
 		private int _orgId;
 
-		private int _roleId;
+		private System.Nullable<int> _roleId;
 
 		private int _state;
 
@@ -109,12 +109,8 @@ namespace RenneDor.Ezsocio.DataEntities
 			}
 		}
         
-        /// <summary>
-        /// The column allows NULL but the property is a plain int, so a NULL row cannot be loaded
-        /// into it.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Name="RoleId", Storage="_roleId", DbType="INT")]
-		public int RoleId
+		public System.Nullable<int> RoleId
 		{
 			get
 			{

@@ -31,7 +31,11 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					db.GetTable<User>().InsertAllOnSubmit(new[] { ann, NewUser("bob") });
 					db.GetTable<Admin>().InsertAllOnSubmit(new[] { new Admin { Email = "root@example.org", Status = 1 }, new Admin { Email = "old@example.org" } });
 				});
-				database.Save(db => db.GetTable<UserStatus>().InsertOnSubmit(new UserStatus { Content = "busy", UpdateTime = Now, UserId = 1 }));
+				database.Save(db =>
+				{
+					db.ExecuteCommand("UPDATE [dbo].[Users] SET [HasAvatar] = NULL");
+					db.GetTable<UserStatus>().InsertOnSubmit(new UserStatus { Content = "busy", UpdateTime = Now, UserId = 1 });
+				});
 
 				using (var db = database.Open())
 				{
@@ -232,6 +236,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					db.GetTable<OrgFriendship>().InsertOnSubmit(new OrgFriendship { OrgId = 1, OrgFriendId = 2, CreateDate = Now, ConfirmDate = Now });
 					db.GetTable<OrgRole>().InsertOnSubmit(new OrgRole { Role = "leader" });
 					db.GetTable<OrgPopedom>().InsertOnSubmit(new OrgPopedom { OrgId = 1, UserId = 1, Category = 1, Access = 3 });
+					db.ExecuteCommand("UPDATE [dbo].[UserOrgMap] SET [RoleId] = NULL");
 				});
 
 				using (var db = database.Open())
@@ -282,6 +287,7 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					db.GetTable<GameArea>().InsertOnSubmit(new GameArea { AreaName = "north", GameId = go.ID });
 					db.GetTable<ServerNews>().InsertOnSubmit(new ServerNews { Title = "open", Content = "now", UpdateDate = Now, TagName = "news", ServerID = 1 });
 					db.GetTable<UserGameMap>().InsertOnSubmit(new UserGameMap(go, 1, Now));
+					db.ExecuteCommand("UPDATE [dbo].[Server] SET [GameAreaId] = NULL");
 				});
 
 				using (var db = database.Open())
@@ -294,12 +300,15 @@ namespace RenneDor.Ezsocio.DataEntities.Tests
 					Assert.Equal("go", ann.UserGameMaps.Single().GameName);
 					Assert.Equal("north", db.GetTable<GameArea>().Single(a => a.GameId == go.ID).AreaName);
 					Assert.Equal("open", db.GetTable<ServerNews>().Single(n => n.ServerID == role.ServerId).Title);
+					var east = role.Server;
 					role.Server = go.Server.Single(s => s.Name == "west");
+					east.Game = null;
 					db.SubmitChanges();
 				}
 				using (var db = database.Open())
 				{
 					Assert.Equal("west", db.GetTable<GameRole>().Single().Server.Name);
+					Assert.Null(db.GetTable<Server>().Single(s => s.Name == "east").Game);
 				}
 			}
 		}
