@@ -70,7 +70,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // null, leaves the entity unmarked.
                 if (_email != value)
                 {
-                    OnEmailChanging(_email);
+                    OnEmailChanging(value);
                     SendPropertyChanging("Email");
                     _email = value;
                     SendPropertyChanged("Email", _email);

@@ -195,9 +195,7 @@ namespace RenneDor.Ezsocio.DataEntities
 				if (((previousValue != value) 
 							|| (this._FromUser.HasLoadedOrAssignedValue == false)))
 				{
-					// Unlike the other entities' reference setters, this one sends change events,
-					// and under the name "User", not "FromUser", so listeners must watch "User".
-					this.SendPropertyChanging("User");
+					this.SendPropertyChanging("FromUser");
 					if ((previousValue != null))
 					{
 						// Cleared before Remove so a callback from the old sender's collection
@@ -217,7 +215,7 @@ namespace RenneDor.Ezsocio.DataEntities
 						// row.
 						this._FromId = default(int);
 					}
-					this.SendPropertyChanged("User", value);
+					this.SendPropertyChanged("FromUser", value);
 				}
 			}
 		}

@@ -31,8 +31,6 @@ namespace RenneDor.Ezsocio.DataEntities
             get { return this._org.Entity; }
             set
             {
-                // Unlike the other maps, this setter keeps the old OrgId when set to null and
-                // raises only the Changing notice.
                 Org previousValue = this._org.Entity;
                 if (((previousValue != value)
                             || (this._org.HasLoadedOrAssignedValue == false)))
@@ -49,6 +47,11 @@ namespace RenneDor.Ezsocio.DataEntities
                         value.OrgServerMap.Add(this);
                         this._orgId = value.ID;
                     }
+                    else
+                    {
+                        this._orgId = default(int);
+                    }
+                    this.SendPropertyChanged("Org", value);
                 }
             }
         }
@@ -78,6 +81,11 @@ namespace RenneDor.Ezsocio.DataEntities
                         // submitted gives 0.
                         this._serverId = value.ID;
                     }
+                    else
+                    {
+                        this._serverId = default(int);
+                    }
+                    this.SendPropertyChanged("Server", value);
                 }
             }
         }

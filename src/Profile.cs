@@ -1252,6 +1252,7 @@ namespace RenneDor.Ezsocio.DataEntities
                         // it can no longer match that user.
                         this._Id = default(int);
                     }
+                    this.SendPropertyChanged("User", value);
                 }
             }
         }
