@@ -19,7 +19,7 @@ namespace RenneDor.Ezsocio.DataEntities
 
         private int _Id;
 
-        private bool _idDeleted;
+        private bool _isDeleted;
 
         private bool _isNew;
 
@@ -289,15 +289,15 @@ namespace RenneDor.Ezsocio.DataEntities
         {
             get
             {
-                return this._idDeleted;
+                return this._isDeleted;
             }
             set
             {
-                if (this._idDeleted != value)
+                if (this._isDeleted != value)
                 {
                     this.OnIsDeletedChanging(value);
                     this.SendPropertyChanging("IsDeleted");
-                    this._idDeleted = value;
+                    this._isDeleted = value;
                     this.SendPropertyChanged("IsDeleted", value);
                     this.OnIsDeletedChanged();
                 }

@@ -86,7 +86,7 @@ namespace RenneDor.Ezsocio.DataEntities
 			// Without the callbacks the child's foreign key would not follow the collection.
 			this._verifyCodes = new System.Data.Linq.EntitySet<VerifyCode>(new System.Action<VerifyCode>(this.AttachVerifyCodes), new System.Action<VerifyCode>(this.DetachVerifyCodes));
 			this._friendGroups = new System.Data.Linq.EntitySet<FriendGroup>(new System.Action<FriendGroup>(this.AttachFriendGroups), new System.Action<FriendGroup>(this.DetachFriendGroups));
-			this._friendships = new System.Data.Linq.EntitySet<Friendship>(new System.Action<Friendship>(this.AttachFriendships1), new System.Action<Friendship>(this.DetachFriendships1));
+			this._friendships = new System.Data.Linq.EntitySet<Friendship>(new System.Action<Friendship>(this.AttachFriendships), new System.Action<Friendship>(this.DetachFriendships));
 			this._histories = new System.Data.Linq.EntitySet<History>(new System.Action<History>(this.AttachHistories), new System.Action<History>(this.DetachHistories));
 			// A default EntityRef holds no loaded or assigned value, so HasLoadedOrAssignedValue
 			// stays false until a value is loaded or assigned.
@@ -735,13 +735,13 @@ namespace RenneDor.Ezsocio.DataEntities
 			entity.User = null;
 		}
 		
-		private void AttachFriendships1(Friendship entity)
+		private void AttachFriendships(Friendship entity)
 		{
 			this.SendPropertyChanging("Friendships");
 			entity.User = this;
 		}
 		
-		private void DetachFriendships1(Friendship entity)
+		private void DetachFriendships(Friendship entity)
 		{
 			entity.User = null;
 		}
