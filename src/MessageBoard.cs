@@ -36,11 +36,6 @@ namespace RenneDor.Ezsocio.DataEntities
 
       private EntityRef<User> _FromUser;
 
-      /// <summary>
-      /// A shared, empty-name PropertyChangingEventArgs.
-      /// </summary>
-      private static System.ComponentModel.PropertyChangingEventArgs emptyChangingEventArgs = new System.ComponentModel.PropertyChangingEventArgs(string.Empty);
-
 	  [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{

@@ -1220,7 +1220,7 @@ namespace RenneDor.Ezsocio.DataEntities
                 // reference has already been loaded or assigned. When the reference has never been
                 // touched, even assigning null or the same object goes through, which marks it as
                 // assigned. From then on the ID setter will refuse changes.
-                if ((((object)previousValue != (object)value)
+                if (((previousValue != value)
                             || (this._user.HasLoadedOrAssignedValue == false)))
                 {
                     this.SendPropertyChanging("User");
